@@ -3,6 +3,7 @@
 cd "$(dirname "$0")/.." && PATH="$PWD/stubs:$PATH"
 pass=0 fail=0
 check() { if eval "$2"; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL: $1"; fi; }
+# 2>/dev/null on run hides the shell's "Aborted" notice when the uncaught exception ends ExeWrapper.
 run() { out=$(src/bin/Debug/net10.0/ExeWrapper "$@" 2>/tmp/exewrapper.err); rc=$?; } 2>/dev/null
 run open notes.txt
 check "two arguments" '[ $rc -eq 0 ] && [ "$out" = "DefaultAction.exe: open notes.txt" ]'
